@@ -1,0 +1,89 @@
+using Boo.Lang;
+using System;
+using System.Collections;
+using UnityEngine;
+
+[Serializable]
+public partial class OwlAnimator : MonoBehaviour
+{
+	public OwlAnimator()
+	{
+	}
+
+	/// <summary>
+	/// Three pulses of shrinking size: x and z grow by 0.25, then 0.15, then 0.09, and shrink back
+	/// by the same amount, so the owl ends at its starting scale.
+	/// </summary>
+	public override IEnumerator OnMouseDown()
+	{
+		GameObject.Find("owlcover").transform.Translate(new Vector3(0f, 0.4f, 0f));
+		this.myAudio1.volume = 1f;
+		this.myAudio1.pitch = 1f;
+		this.myAudio1.Play();
+		while (this.owlnumber1 < 5)
+		{
+			GameObject.Find("owl").transform.localScale = GameObject.Find("owl").transform.localScale + new Vector3(0.05f, 0f, 0.05f);
+			int num = this.owlnumber1 + 1;
+			this.owlnumber1 = num;
+			yield return new WaitForSeconds(0.02f);
+		}
+		// Reset before each loop because all six loops share owlnumber1.
+		this.owlnumber1 = 0;
+		while (this.owlnumber1 < 5)
+		{
+			GameObject.Find("owl").transform.localScale = GameObject.Find("owl").transform.localScale + new Vector3(-0.05f, 0f, -0.05f);
+			int num = this.owlnumber1 + 1;
+			this.owlnumber1 = num;
+			yield return new WaitForSeconds(0.02f);
+		}
+		this.owlnumber1 = 0;
+		// Half-second pause between pulses.
+		yield return new WaitForSeconds(0.5f);
+		while (this.owlnumber1 < 5)
+		{
+			GameObject.Find("owl").transform.localScale = GameObject.Find("owl").transform.localScale + new Vector3(0.03f, 0f, 0.03f);
+			int num = this.owlnumber1 + 1;
+			this.owlnumber1 = num;
+			yield return new WaitForSeconds(0.02f);
+		}
+		this.owlnumber1 = 0;
+		while (this.owlnumber1 < 5)
+		{
+			GameObject.Find("owl").transform.localScale = GameObject.Find("owl").transform.localScale + new Vector3(-0.03f, 0f, -0.03f);
+			int num = this.owlnumber1 + 1;
+			this.owlnumber1 = num;
+			yield return new WaitForSeconds(0.02f);
+		}
+		this.owlnumber1 = 0;
+		yield return new WaitForSeconds(0.5f);
+		// Only 3 steps here, so 3 × 0.03 = 0.09.
+		while (this.owlnumber1 < 3)
+		{
+			GameObject.Find("owl").transform.localScale = GameObject.Find("owl").transform.localScale + new Vector3(0.03f, 0f, 0.03f);
+			int num = this.owlnumber1 + 1;
+			this.owlnumber1 = num;
+			yield return new WaitForSeconds(0.02f);
+		}
+		this.owlnumber1 = 0;
+		while (this.owlnumber1 < 3)
+		{
+			GameObject.Find("owl").transform.localScale = GameObject.Find("owl").transform.localScale + new Vector3(-0.03f, 0f, -0.03f);
+			int num = this.owlnumber1 + 1;
+			this.owlnumber1 = num;
+			yield return new WaitForSeconds(0.02f);
+		}
+		this.owlnumber1 = 0;
+		// Lowers the cover again, undoing the 0.4 raise at the start.
+		GameObject.Find("owlcover").transform.Translate(new Vector3(0f, -0.4f, 0f));
+	}
+
+	public override void Start()
+	{
+		this.myAudio1 = (AudioSource)base.GetComponent(typeof(AudioSource));
+		this.myAudio1.volume = 0f;
+	}
+
+	public override void Main()
+	{
+	}
+}

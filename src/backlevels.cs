@@ -1,0 +1,31 @@
+using Boo.Lang;
+using UnityEngine;
+
+[System.Serializable]
+public partial class backlevels : MonoBehaviour
+{
+	public virtual void Start()
+	{
+	}
+
+	public virtual System.Collections.IEnumerator OnMouseUp()
+	{
+		// 76 steps of -0.5 slide the camera 38 units left; the reset lets each release repeat it.
+		while (cameranumber1 < 76)
+		{
+			GameObject.Find("Main Camera").transform.Translate(new Vector3(-0.5f, 0, 0));
+			cameranumber1++;
+			yield return new WaitForSeconds(0.01f);
+		}
+
+		cameranumber1 = 0;
+	}
+
+	public virtual void Update()
+	{
+	}
+
+	public virtual void Main()
+	{
+	}
+}
