@@ -6,6 +6,9 @@ using UnityEngine;
 [Serializable]
 public partial class HoldCoverController : MonoBehaviour
 {
+	public AudioSource myAudio4;
+	public int holdnumber1;
+
 	public HoldCoverController()
 	{
 	}
@@ -14,7 +17,7 @@ public partial class HoldCoverController : MonoBehaviour
 	/// Raises the cover, turns hold 80 degrees in 20 steps of 4, waits 2 seconds, then turns it
 	/// back.
 	/// </summary>
-	public override IEnumerator OnMouseDown()
+	public virtual IEnumerator OnMouseDown()
 	{
 		GameObject.Find("holdcover").transform.Translate(new Vector3(0f, 0.4f, 0f));
 		this.myAudio4.volume = 1f;
@@ -41,13 +44,13 @@ public partial class HoldCoverController : MonoBehaviour
 		GameObject.Find("holdcover").transform.Translate(new Vector3(0f, -0.4f, 0f));
 	}
 
-	public override void Start()
+	public virtual void Start()
 	{
 		this.myAudio4 = (AudioSource)base.GetComponent(typeof(AudioSource));
 		this.myAudio4.volume = 0f;
 	}
 
-	public override void Main()
+	public virtual void Main()
 	{
 	}
 }

@@ -6,6 +6,9 @@ using UnityEngine;
 [Serializable]
 public partial class OwlAnimator : MonoBehaviour
 {
+	public AudioSource myAudio1;
+	public int owlnumber1;
+
 	public OwlAnimator()
 	{
 	}
@@ -14,7 +17,7 @@ public partial class OwlAnimator : MonoBehaviour
 	/// Three pulses of shrinking size: x and z grow by 0.25, then 0.15, then 0.09, and shrink back
 	/// by the same amount, so the owl ends at its starting scale.
 	/// </summary>
-	public override IEnumerator OnMouseDown()
+	public virtual IEnumerator OnMouseDown()
 	{
 		GameObject.Find("owlcover").transform.Translate(new Vector3(0f, 0.4f, 0f));
 		this.myAudio1.volume = 1f;
@@ -77,13 +80,13 @@ public partial class OwlAnimator : MonoBehaviour
 		GameObject.Find("owlcover").transform.Translate(new Vector3(0f, -0.4f, 0f));
 	}
 
-	public override void Start()
+	public virtual void Start()
 	{
 		this.myAudio1 = (AudioSource)base.GetComponent(typeof(AudioSource));
 		this.myAudio1.volume = 0f;
 	}
 
-	public override void Main()
+	public virtual void Main()
 	{
 	}
 }

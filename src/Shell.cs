@@ -4,6 +4,9 @@ using UnityEngine;
 [System.Serializable]
 public partial class Shell : MonoBehaviour
 {
+	public AudioSource myAudio1;
+	public int bubblesnumber1;
+
 	public virtual void Start()
 	{
 		myAudio1 = this.GetComponent<AudioSource>();

@@ -1,5 +1,8 @@
 [System.Serializable()]
 public partial class keyboard6 : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioSource myAudio;
+    public int number1;
+    public int number2;
     public keyboard6() {
     }
     public void Start() {
@@ -53,6 +56,9 @@ public partial class keyboard6 : UnityEngine.MonoBehaviour {
 }
 [System.Serializable()]
 public partial class keyboard7 : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioSource myAudio;
+    public int number1;
+    public int number2;
     public keyboard7() {
     }
     public void Start() {
@@ -97,6 +103,9 @@ public partial class keyboard7 : UnityEngine.MonoBehaviour {
 }
 [System.Serializable()]
 public partial class keyboard8 : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioSource myAudio;
+    public int number1;
+    public int number2;
     public keyboard8() {
     }
     public void Start() {
@@ -141,6 +150,9 @@ public partial class keyboard8 : UnityEngine.MonoBehaviour {
 }
 [System.Serializable()]
 public partial class keyvoard1teszt : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioSource myAudio;
+    public int number1;
+    public int number2;
     public keyvoard1teszt() {
     }
     public void Start() {
@@ -173,6 +185,10 @@ public partial class keyvoard1teszt : UnityEngine.MonoBehaviour {
 }
 [System.Serializable()]
 public partial class loop : UnityEngine.MonoBehaviour {
+    public UnityEngine.AudioSource LoopAudio;
+    public UnityEngine.Material mat1;
+    public UnityEngine.Material mat2;
+    public int loopnumber1;
     public loop() {
     }
     public void Start() {

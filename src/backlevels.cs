@@ -4,6 +4,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class backlevels : MonoBehaviour
 {
+	public int cameranumber1;
+
 	public virtual void Start()
 	{
 	}

@@ -4,6 +4,11 @@ using System.Collections;
 [System.Serializable]
 public partial class demo : MonoBehaviour
 {
+    public AudioSource DemoAudio;
+    public Material mat1;
+    public Material mat2;
+    public int Demonumber1;
+
     public demo()
     {
     }

@@ -1,6 +1,9 @@
 using UnityEngine;
 using System.Collections;
 public partial class felho : MonoBehaviour {
+public int felhonumber1;
+public int felhonumber2;
+public int felhonumber3;
 // the clouds keep swinging, right and left, because of the wind
 public IEnumerator Start () {
 // felhonumber3 never changes, so the clouds keep swinging.

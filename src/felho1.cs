@@ -1,6 +1,9 @@
 using UnityEngine;
 using System.Collections;
 public partial class felho1 : MonoBehaviour {
+public AudioSource myAudio2;
+public int felho1number1;
+public int felho1number2;
 // In the start, the sound of the cloud is switched off, its volume is set to 0.
 public void Start () {
 myAudio2 = GetComponent<AudioSource>();

@@ -1,6 +1,8 @@
 using UnityEngine;
 using System.Collections;
 public partial class felho2 : MonoBehaviour {
+public AudioSource myAudio3;
+public int felho2number1;
 // In the start, the sound of the cloud is switched off, its volume is set to 0.
 public void Start () {
 myAudio3 = GetComponent<AudioSource>();

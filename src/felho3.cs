@@ -1,6 +1,10 @@
 using UnityEngine;
 using System.Collections;
 public partial class felho3 : MonoBehaviour {
+public AudioSource myAudio4;
+public int felho3number1;
+public int felho3number2;
+public int felho3number3;
 // In the start, the sound of the cloud is switched off, its volume is set to 0.
 public void Start () {
 myAudio4 = GetComponent<AudioSource>();

@@ -4,6 +4,10 @@ using UnityEngine;
 [System.Serializable]
 public partial class hal1 : MonoBehaviour
 {
+	public AudioSource myAudio1;
+	public int hal1number1;
+	public int hal1number2;
+
 	public virtual void Start()
 	{
 		myAudio1 = this.GetComponent<AudioSource>();

@@ -4,6 +4,9 @@ using UnityEngine;
 [System.Serializable]
 public partial class hal2 : MonoBehaviour
 {
+	public AudioSource myAudio4;
+	public int hal2number1;
+
 	public virtual void Start()
 	{
 		myAudio4 = this.GetComponent<AudioSource>();

@@ -4,6 +4,9 @@ using UnityEngine;
 [System.Serializable]
 public partial class hal3 : MonoBehaviour
 {
+	public AudioSource myAudio1;
+	public int hal3number1;
+
 	public virtual void Start()
 	{
 		myAudio1 = this.GetComponent<AudioSource>();

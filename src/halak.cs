@@ -4,6 +4,9 @@ using UnityEngine;
 [System.Serializable]
 public partial class halak : MonoBehaviour
 {
+	public int halaknumber1;
+	public int halaknumber2;
+
 	public virtual System.Collections.IEnumerator Start()
 	{
 		// halaknumber2 is not changed here, so this drift keeps repeating.

@@ -4,6 +4,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class info : MonoBehaviour
 {
+	public int cameranumber1;
+
 	public virtual void Start()
 	{
 	}

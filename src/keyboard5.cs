@@ -4,6 +4,10 @@ using System.Collections;
 [System.Serializable]
 public partial class keyboard5 : MonoBehaviour
 {
+    public AudioSource myAudio;
+    public int number1;
+    public int number2;
+
     public keyboard5()
     {
     }

@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections;
 public partial class nap : MonoBehaviour {
+public int napnumber1;
 //In the start, the cover of the sun keeps rotating.
 public IEnumerator Start () {
 // napnumber1 is not changed in this loop, so the cover keeps turning at about 30 degrees a second.

@@ -1,6 +1,10 @@
 using UnityEngine;
 using System.Collections;
 public partial class napnevet : MonoBehaviour {
+public AudioSource myAudio1;
+public int napnumber1;
+public int napnumber2;
+public int napnumber3;
 // In the start, the sound of the sun is switched off, its volume is set to 0.
 public void Start () {
 myAudio1 = GetComponent<AudioSource>();

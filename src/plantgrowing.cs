@@ -4,6 +4,9 @@ using UnityEngine;
 [System.Serializable]
 public partial class plantgrowing : MonoBehaviour
 {
+	public AudioSource myAudio1;
+	public int plantnumber1;
+
 	public virtual void Start()
 	{
 		myAudio1 = this.GetComponent<AudioSource>();

@@ -5,6 +5,8 @@ using System.Collections;
 [System.Serializable]
 public partial class play : MonoBehaviour
 {
+    public int cameranumber1;
+
     public void Start()
     {
 

@@ -8,23 +8,23 @@ public class quit : MonoBehaviour
     public quit() {
     }
 
-    public override void Start()
+    public virtual void Start()
     {
     }
 
     /// <summary>
     /// Quits when the click is released over this object; the Editor ignores it.
     /// </summary>
-    public override void OnMouseUp()
+    public virtual void OnMouseUp()
     {
         Application.Quit();
     }
 
-    public override void Update()
+    public virtual void Update()
     {
     }
 
-    public override void Main()
+    public virtual void Main()
     {
     }
 }

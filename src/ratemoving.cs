@@ -4,6 +4,9 @@ using System.Collections;
 [System.Serializable]
 public partial class ratemoving : MonoBehaviour
 {
+    public int ratenumber1;
+    public int ratenumber2;
+
     public IEnumerator Start()
     {
         while (ratenumber2 < 1)

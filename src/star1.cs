@@ -6,11 +6,17 @@ using UnityEngine;
 [Serializable]
 public partial class star1 : MonoBehaviour
 {
+	public AudioSource myAudio1;
+	public Material mat1;
+	public Material mat2;
+	public int star1number1;
+	public int colorchecker;
+
 	/// <summary>
 	/// Grows x and z by 0.25 over 5 steps, swaps the material at the peak, then shrinks back to the
 	/// starting scale.
 	/// </summary>
-	public override IEnumerator OnMouseDown()
+	public virtual IEnumerator OnMouseDown()
 	{
 		GameObject.Find("star1cover").transform.Translate(new Vector3(0f, 0.4f, 0f));
 		// Half the volume the other objects play at.
@@ -47,7 +53,7 @@ public partial class star1 : MonoBehaviour
 		GameObject.Find("star1cover").transform.Translate(new Vector3(0f, -0.4f, 0f));
 	}
 
-	public override void Start()
+	public virtual void Start()
 	{
 		this.myAudio1 = (AudioSource)base.GetComponent(typeof(AudioSource));
 		this.myAudio1.volume = 0f;
@@ -58,11 +64,11 @@ public partial class star1 : MonoBehaviour
 		this.colorchecker = 1;
 	}
 
-	public override void Update()
+	public virtual void Update()
 	{
 	}
 
-	public override void Main()
+	public virtual void Main()
 	{
 	}
 }

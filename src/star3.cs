@@ -1,6 +1,8 @@
 using UnityEngine;
 using System.Collections;
 public partial class star3 : MonoBehaviour {
+public AudioSource myAudio1;
+public int star3number1;
 // In the start, the sound of the star is switched off, its volume is set to 0.
 public void Start () {
 myAudio1 = GetComponent<AudioSource>();

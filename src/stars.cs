@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections;
 public partial class stars : MonoBehaviour {
+public int starnumber1;
 // that function keeps rotating the stars
 public IEnumerator Start () {
 // Nothing in the loop changes starnumber1, so the rotation keeps going while the coroutine runs.

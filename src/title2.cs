@@ -4,6 +4,9 @@ using System.Collections;
 [System.Serializable]
 public partial class title2 : MonoBehaviour
 {
+    public int titlenumber1;
+    public int titlenumber2;
+
     public IEnumerator Start()
     {
         while (titlenumber1 < 1)

@@ -4,6 +4,9 @@ using UnityEngine;
 [System.Serializable]
 public partial class wplant : MonoBehaviour
 {
+	public int wplantnumber1;
+	public int wplantnumber2;
+
 	public virtual System.Collections.IEnumerator Start()
 	{
 		while (wplantnumber2 < 2)
