@@ -79,10 +79,9 @@ public class Host
             output.WriteLine($"{Screen.orientation} {Screen.sleepTimeout}");
         else if (command == "show" || messages.ContainsKey(command))
         {
-            var gameObject = args.Count == 1 ? GameObject.Find(args[0]) : null;
             if (args.Count != 1)
                 Error($"{command} takes one object name");
-            else if (gameObject == null)
+            else if (!(GameObject.Find(args[0]) is GameObject gameObject))
                 Error($"no object {args[0]}");
             else if (command == "show")
                 Show(gameObject);
