@@ -7,7 +7,6 @@ using UnityEngine;
 public partial class HoldCoverController : MonoBehaviour
 {
 	public AudioSource myAudio4;
-	public int holdnumber1;
 
 	public HoldCoverController()
 	{
@@ -19,27 +18,28 @@ public partial class HoldCoverController : MonoBehaviour
 	/// </summary>
 	public virtual IEnumerator OnMouseDown()
 	{
+		int holdnumber1 = 0;
 		GameObject.Find("holdcover").transform.Translate(new Vector3(0f, 0.4f, 0f));
 		this.myAudio4.volume = 1f;
 		this.myAudio4.Play();
-		while (this.holdnumber1 < 20)
+		while (holdnumber1 < 20)
 		{
 			GameObject.Find("hold").transform.Rotate(new Vector3(0f, -4f, 0f));
-			int num = this.holdnumber1 + 1;
-			this.holdnumber1 = num;
+			int num = holdnumber1 + 1;
+			holdnumber1 = num;
 			yield return new WaitForSeconds(0.01f);
 		}
 		// Reset before the second loop because both loops share holdnumber1.
-		this.holdnumber1 = 0;
+		holdnumber1 = 0;
 		yield return new WaitForSeconds(2f);
-		while (this.holdnumber1 < 20)
+		while (holdnumber1 < 20)
 		{
 			GameObject.Find("hold").transform.Rotate(new Vector3(0f, 4f, 0f));
-			int num = this.holdnumber1 + 1;
-			this.holdnumber1 = num;
+			int num = holdnumber1 + 1;
+			holdnumber1 = num;
 			yield return new WaitForSeconds(0.01f);
 		}
-		this.holdnumber1 = 0;
+		holdnumber1 = 0;
 		// Lowers the cover by the same 0.4 it was raised.
 		GameObject.Find("holdcover").transform.Translate(new Vector3(0f, -0.4f, 0f));
 	}

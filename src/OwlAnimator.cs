@@ -7,7 +7,6 @@ using UnityEngine;
 public partial class OwlAnimator : MonoBehaviour
 {
 	public AudioSource myAudio1;
-	public int owlnumber1;
 
 	public OwlAnimator()
 	{
@@ -19,63 +18,64 @@ public partial class OwlAnimator : MonoBehaviour
 	/// </summary>
 	public virtual IEnumerator OnMouseDown()
 	{
+		int owlnumber1 = 0;
 		GameObject.Find("owlcover").transform.Translate(new Vector3(0f, 0.4f, 0f));
 		this.myAudio1.volume = 1f;
 		this.myAudio1.pitch = 1f;
 		this.myAudio1.Play();
-		while (this.owlnumber1 < 5)
+		while (owlnumber1 < 5)
 		{
 			GameObject.Find("owl").transform.localScale = GameObject.Find("owl").transform.localScale + new Vector3(0.05f, 0f, 0.05f);
-			int num = this.owlnumber1 + 1;
-			this.owlnumber1 = num;
+			int num = owlnumber1 + 1;
+			owlnumber1 = num;
 			yield return new WaitForSeconds(0.02f);
 		}
 		// Reset before each loop because all six loops share owlnumber1.
-		this.owlnumber1 = 0;
-		while (this.owlnumber1 < 5)
+		owlnumber1 = 0;
+		while (owlnumber1 < 5)
 		{
 			GameObject.Find("owl").transform.localScale = GameObject.Find("owl").transform.localScale + new Vector3(-0.05f, 0f, -0.05f);
-			int num = this.owlnumber1 + 1;
-			this.owlnumber1 = num;
+			int num = owlnumber1 + 1;
+			owlnumber1 = num;
 			yield return new WaitForSeconds(0.02f);
 		}
-		this.owlnumber1 = 0;
+		owlnumber1 = 0;
 		// Half-second pause between pulses.
 		yield return new WaitForSeconds(0.5f);
-		while (this.owlnumber1 < 5)
+		while (owlnumber1 < 5)
 		{
 			GameObject.Find("owl").transform.localScale = GameObject.Find("owl").transform.localScale + new Vector3(0.03f, 0f, 0.03f);
-			int num = this.owlnumber1 + 1;
-			this.owlnumber1 = num;
+			int num = owlnumber1 + 1;
+			owlnumber1 = num;
 			yield return new WaitForSeconds(0.02f);
 		}
-		this.owlnumber1 = 0;
-		while (this.owlnumber1 < 5)
+		owlnumber1 = 0;
+		while (owlnumber1 < 5)
 		{
 			GameObject.Find("owl").transform.localScale = GameObject.Find("owl").transform.localScale + new Vector3(-0.03f, 0f, -0.03f);
-			int num = this.owlnumber1 + 1;
-			this.owlnumber1 = num;
+			int num = owlnumber1 + 1;
+			owlnumber1 = num;
 			yield return new WaitForSeconds(0.02f);
 		}
-		this.owlnumber1 = 0;
+		owlnumber1 = 0;
 		yield return new WaitForSeconds(0.5f);
 		// Only 3 steps here, so 3 × 0.03 = 0.09.
-		while (this.owlnumber1 < 3)
+		while (owlnumber1 < 3)
 		{
 			GameObject.Find("owl").transform.localScale = GameObject.Find("owl").transform.localScale + new Vector3(0.03f, 0f, 0.03f);
-			int num = this.owlnumber1 + 1;
-			this.owlnumber1 = num;
+			int num = owlnumber1 + 1;
+			owlnumber1 = num;
 			yield return new WaitForSeconds(0.02f);
 		}
-		this.owlnumber1 = 0;
-		while (this.owlnumber1 < 3)
+		owlnumber1 = 0;
+		while (owlnumber1 < 3)
 		{
 			GameObject.Find("owl").transform.localScale = GameObject.Find("owl").transform.localScale + new Vector3(-0.03f, 0f, -0.03f);
-			int num = this.owlnumber1 + 1;
-			this.owlnumber1 = num;
+			int num = owlnumber1 + 1;
+			owlnumber1 = num;
 			yield return new WaitForSeconds(0.02f);
 		}
-		this.owlnumber1 = 0;
+		owlnumber1 = 0;
 		// Lowers the cover again, undoing the 0.4 raise at the start.
 		GameObject.Find("owlcover").transform.Translate(new Vector3(0f, -0.4f, 0f));
 	}

@@ -188,7 +188,6 @@ public partial class loop : UnityEngine.MonoBehaviour {
     public UnityEngine.AudioSource LoopAudio;
     public UnityEngine.Material mat1;
     public UnityEngine.Material mat2;
-    public int loopnumber1;
     public loop() {
     }
     public void Start() {
@@ -196,6 +195,7 @@ public partial class loop : UnityEngine.MonoBehaviour {
         LoopAudio.volume = (float)0;
     }
     public System.Collections.IEnumerator OnMouseDown() {
+        int loopnumber1 = 0;
         // A volume of zero doubles as the "loop is off" flag, and Start sets it to zero, so the
         // first press always starts the loop and each later press flips it.
         if (LoopAudio.volume == 0) {

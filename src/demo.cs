@@ -7,7 +7,6 @@ public partial class demo : MonoBehaviour
     public AudioSource DemoAudio;
     public Material mat1;
     public Material mat2;
-    public int Demonumber1;
 
     public demo()
     {
@@ -25,6 +24,7 @@ public partial class demo : MonoBehaviour
     /// </summary>
     public virtual IEnumerator OnMouseDown()
     {
+        int Demonumber1 = 0;
         if (DemoAudio.volume == 0)
         {
             DemoAudio.volume = 1;

@@ -5,7 +5,6 @@ using UnityEngine;
 public partial class hal2 : MonoBehaviour
 {
 	public AudioSource myAudio4;
-	public int hal2number1;
 
 	public virtual void Start()
 	{
@@ -15,6 +14,7 @@ public partial class hal2 : MonoBehaviour
 
 	public virtual System.Collections.IEnumerator OnMouseDown()
 	{
+		int hal2number1 = 0;
 		GameObject.Find("hal2cover").transform.Translate(new Vector3(0, 0.4f, 0));
 		myAudio4.volume = 1;
 		myAudio4.Play();

@@ -5,7 +5,6 @@ using UnityEngine;
 public partial class hal3 : MonoBehaviour
 {
 	public AudioSource myAudio1;
-	public int hal3number1;
 
 	public virtual void Start()
 	{
@@ -15,6 +14,7 @@ public partial class hal3 : MonoBehaviour
 
 	public virtual System.Collections.IEnumerator OnMouseDown()
 	{
+		int hal3number1 = 0;
 		// The cover is raised during the animation and lowered by the same 0.4 afterwards.
 		GameObject.Find("hal3cover").transform.Translate(new Vector3(0, 0.4f, 0));
 		myAudio1.volume = 1;

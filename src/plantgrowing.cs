@@ -5,7 +5,6 @@ using UnityEngine;
 public partial class plantgrowing : MonoBehaviour
 {
 	public AudioSource myAudio1;
-	public int plantnumber1;
 
 	public virtual void Start()
 	{
@@ -15,6 +14,7 @@ public partial class plantgrowing : MonoBehaviour
 
 	public virtual System.Collections.IEnumerator OnMouseDown()
 	{
+		int plantnumber1 = 0;
 		// The cover stays raised 0.4 for both loops and drops back after them.
 		GameObject.Find("Waterplancover").transform.Translate(new Vector3(0, 0.4f, 0));
 		myAudio1.volume = 1;

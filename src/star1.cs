@@ -9,7 +9,6 @@ public partial class star1 : MonoBehaviour
 	public AudioSource myAudio1;
 	public Material mat1;
 	public Material mat2;
-	public int star1number1;
 	public int colorchecker;
 
 	/// <summary>
@@ -18,19 +17,20 @@ public partial class star1 : MonoBehaviour
 	/// </summary>
 	public virtual IEnumerator OnMouseDown()
 	{
+		int star1number1 = 0;
 		GameObject.Find("star1cover").transform.Translate(new Vector3(0f, 0.4f, 0f));
 		// Half the volume the other objects play at.
 		this.myAudio1.volume = 0.5f;
 		this.myAudio1.pitch = 1f;
 		this.myAudio1.Play();
-		while (this.star1number1 < 5)
+		while (star1number1 < 5)
 		{
 			GameObject.Find("star1").transform.localScale = GameObject.Find("star1").transform.localScale + new Vector3(0.05f, 0f, 0.05f);
-			int num = this.star1number1 + 1;
-			this.star1number1 = num;
+			int num = star1number1 + 1;
+			star1number1 = num;
 			yield return new WaitForSeconds(0.02f);
 		}
-		this.star1number1 = 0;
+		star1number1 = 0;
 		// Alternates between mat2 and mat1; the constructor sets 1, so the first tap shows mat2.
 		if (this.colorchecker == 1)
 		{
@@ -42,14 +42,14 @@ public partial class star1 : MonoBehaviour
 			GameObject.Find("star1").GetComponent<Renderer>().material = this.mat1;
 			this.colorchecker = 1;
 		}
-		while (this.star1number1 < 5)
+		while (star1number1 < 5)
 		{
 			GameObject.Find("star1").transform.localScale = GameObject.Find("star1").transform.localScale + new Vector3(-0.05f, 0f, -0.05f);
-			int num = this.star1number1 + 1;
-			this.star1number1 = num;
+			int num = star1number1 + 1;
+			star1number1 = num;
 			yield return new WaitForSeconds(0.02f);
 		}
-		this.star1number1 = 0;
+		star1number1 = 0;
 		GameObject.Find("star1cover").transform.Translate(new Vector3(0f, -0.4f, 0f));
 	}
 

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 public partial class star2 : MonoBehaviour {
 public AudioSource myAudio1;
-public int star2number1;
 // In the start, the sound of the star is switched off, its volume is set to 0.
 public void Start () {
 myAudio1 = GetComponent<AudioSource>();
@@ -11,6 +10,7 @@ myAudio1.volume = 0.0f;
 //In the function under, star 2 zig-zags down on a mouse click, then goes back up to its original place.
 //Its cover is moved up during the movement and back down at the end.
 public IEnumerator OnMouseDown() {
+int star2number1 = 0;
 // The cover is raised by 0.4 here and lowered by the same 0.4 at the end, so it returns to where
 // it was.
 GameObject.Find("csillagcover2").transform.Translate(new Vector3(0,0.4f,0));

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 public partial class star3 : MonoBehaviour {
 public AudioSource myAudio1;
-public int star3number1;
 // In the start, the sound of the star is switched off, its volume is set to 0.
 public void Start () {
 myAudio1 = GetComponent<AudioSource>();
@@ -11,6 +10,7 @@ myAudio1.volume = 0.0f;
 //In the function under, on a mouse click the small stars rise up, wait a second,
 //then go back down to their original place
 public IEnumerator OnMouseDown() {
+int star3number1 = 0;
 GameObject.Find("csillagcover3").transform.Translate(new Vector3(0,0.4f,0));
 myAudio1.volume = 1.0f;
 myAudio1.pitch = 1.0f;

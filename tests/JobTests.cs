@@ -103,8 +103,10 @@ public class JobTests
             $"{button} {O} {O} {One} 1.00 1.00 playing mat2",
             $"{button} (0.00, 0.00, 0.12) {O} {One} 0.00 1.00 stopped mat1",
             $"{button} {O} {O} {One} 0.00 1.00 stopped mat1",
+            $"{button} {O} {O} {One} 0.00 1.00 stopped mat1",
         }, Play($"add {button} {script}", $"down {button}", "wait 0.03", $"show {button}", "wait 0.05", $"show {button}",
-            $"down {button}", "wait 0.03", $"show {button}", "wait 0.05", $"show {button}"));
+            $"down {button}", "wait 0.03", $"show {button}", "wait 0.05", $"show {button}",
+            $"down {button}", "wait 0.07", $"down {button}", "wait 1", $"show {button}"));
     }
 
     [Fact]
@@ -190,12 +192,17 @@ public class JobTests
             $"csillagcover3 {O} {O} {One} {Idle}",
             $"star1cover {O} {O} {One} {Idle}",
             $"star1 {O} {O} {One} 0.50 1.00 playing mat1",
+            $"star1 {O} {O} {One} 0.50 1.00 playing mat1",
+            $"GOstar2 {O} {O} {One} 1.00 1.00 playing none",
+            $"kicsistar3 {O} {O} {One} {Idle}",
         }, Play("add star1 star1", "add star1cover", "add GOstar2 star2", "add csillagcover2", "add star3 star3", "add csillagcover3",
             "add kicsistar", "add kicsistar1", "add kicsistar2", "add kicsistar3", "down star1", "down GOstar2", "down star3",
             "wait 0.09", "show star1", "wait 0.1", "show star1", "show star1cover",
             "wait 0.31", "show kicsistar3", "show csillagcover3", "wait 1", "show GOstar2", "show csillagcover2",
             "wait 0.9", "show GOstar2", "show csillagcover2", "show kicsistar3", "show csillagcover3", "show star1cover",
-            "down star1", "wait 0.2", "show star1"));
+            "down star1", "wait 0.2", "show star1",
+            "down star1", "down GOstar2", "down star3", "wait 0.05", "down star1", "wait 0.55", "down GOstar2", "wait 0.4", "down star3",
+            "wait 5", "show star1", "show GOstar2", "show kicsistar3"));
     }
 
     [Fact]
@@ -211,8 +218,10 @@ public class JobTests
             $"owl {O} {O} (1.09, 1.00, 1.09) 1.00 1.00 playing none",
             $"owl {O} {O} {One} 1.00 1.00 playing none",
             $"owlcover {O} {O} {One} {Idle}",
+            $"owl {O} {O} {One} 1.00 1.00 playing none",
         }, Play("add owl OwlAnimator", "add owlcover", "down owl", "wait 0.09", "show owl", "show owlcover", "wait 0.1", "show owl",
-            "wait 0.6", "show owl", "wait 0.1", "show owl", "wait 0.56", "show owl", "wait 0.15", "show owl", "show owlcover"));
+            "wait 0.6", "show owl", "wait 0.1", "show owl", "wait 0.56", "show owl", "wait 0.15", "show owl", "show owlcover",
+            "down owl", "wait 0.05", "down owl", "wait 3", "show owl"));
     }
 
     [Fact]
@@ -226,8 +235,10 @@ public class JobTests
             $"hold {O} (0.00, -80.00, 0.00) {One} {Idle}",
             $"hold {O} {O} {One} {Idle}",
             $"holdcover {O} {O} {One} {Idle}",
+            $"hold {O} {O} {One} {Idle}",
         }, Play("add moon HoldCoverController", "add hold", "add holdcover", "down moon", "wait 0.2", "show moon", "show hold",
-            "show holdcover", "wait 1.9", "show hold", "wait 0.3", "show hold", "show holdcover"));
+            "show holdcover", "wait 1.9", "show hold", "wait 0.3", "show hold", "show holdcover",
+            "down moon", "wait 2.2", "down moon", "wait 3", "show hold"));
     }
 
     [Fact]
@@ -263,10 +274,13 @@ public class JobTests
             $"hal3 {O} {O} {One} 1.00 1.00 playing none",
             $"hal3cover {O} {O} {One} {Idle}",
             $"hal1 {O} {O} {One} 1.00 1.50 playing none",
+            $"hal2 {O} {O} {One} 1.00 1.00 playing none",
+            $"hal3 {O} {O} {One} 1.00 1.00 playing none",
         }, Play("add hal1 hal1", "add hal2 hal2", "add hal2cover", "add hal3 hal3", "add hal3cover", "down hal1", "down hal2", "down hal3",
             "wait 0.0045", "show hal2", "show hal2cover", "wait 0.01", "show hal2", "wait 0.0155", "show hal2", "show hal2cover",
             "wait 0.06", "show hal1", "show hal3", "show hal3cover", "wait 0.11", "show hal3", "show hal3cover",
-            "down hal1", "wait 0.1", "show hal1"));
+            "down hal1", "wait 0.1", "show hal1",
+            "down hal2", "down hal3", "wait 0.01", "down hal2", "down hal3", "wait 1", "show hal2", "show hal3"));
     }
 
     [Fact]
@@ -282,9 +296,11 @@ public class JobTests
             $"waterplan {O} {O} {One} 1.00 1.00 playing none",
             $"Waterplancover {O} {O} {One} {Idle}",
             $"waterplan2 {O} (0.00, 3.00, 0.00) {One} {Idle}",
+            $"waterplan {O} {O} {One} 1.00 1.00 playing none",
         }, Play("add pond wplant", "add waterplan1", "add waterplan2", "add waterplan plantgrowing", "add Waterplancover", "down waterplan",
             "wait 0.19", "show waterplan1", "show waterplan2", "wait 0.2", "show waterplan", "show Waterplancover", "show waterplan1",
-            "wait 0.41", "show waterplan", "show Waterplancover", "wait 0.19", "show waterplan2"));
+            "wait 0.41", "show waterplan", "show Waterplancover", "wait 0.19", "show waterplan2",
+            "down waterplan", "wait 0.5", "down waterplan", "wait 2", "show waterplan"));
     }
 
     [Fact]
