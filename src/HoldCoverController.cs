@@ -25,8 +25,7 @@ public partial class HoldCoverController : MonoBehaviour
 		while (holdnumber1 < 20)
 		{
 			GameObject.Find("hold").transform.Rotate(new Vector3(0f, -4f, 0f));
-			int num = holdnumber1 + 1;
-			holdnumber1 = num;
+			holdnumber1++;
 			yield return new WaitForSeconds(0.01f);
 		}
 		// Reset before the second loop because both loops share holdnumber1.
@@ -35,8 +34,7 @@ public partial class HoldCoverController : MonoBehaviour
 		while (holdnumber1 < 20)
 		{
 			GameObject.Find("hold").transform.Rotate(new Vector3(0f, 4f, 0f));
-			int num = holdnumber1 + 1;
-			holdnumber1 = num;
+			holdnumber1++;
 			yield return new WaitForSeconds(0.01f);
 		}
 		holdnumber1 = 0;

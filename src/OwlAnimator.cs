@@ -26,8 +26,7 @@ public partial class OwlAnimator : MonoBehaviour
 		while (owlnumber1 < 5)
 		{
 			GameObject.Find("owl").transform.localScale = GameObject.Find("owl").transform.localScale + new Vector3(0.05f, 0f, 0.05f);
-			int num = owlnumber1 + 1;
-			owlnumber1 = num;
+			owlnumber1++;
 			yield return new WaitForSeconds(0.02f);
 		}
 		// Reset before each loop because all six loops share owlnumber1.
@@ -35,8 +34,7 @@ public partial class OwlAnimator : MonoBehaviour
 		while (owlnumber1 < 5)
 		{
 			GameObject.Find("owl").transform.localScale = GameObject.Find("owl").transform.localScale + new Vector3(-0.05f, 0f, -0.05f);
-			int num = owlnumber1 + 1;
-			owlnumber1 = num;
+			owlnumber1++;
 			yield return new WaitForSeconds(0.02f);
 		}
 		owlnumber1 = 0;
@@ -45,16 +43,14 @@ public partial class OwlAnimator : MonoBehaviour
 		while (owlnumber1 < 5)
 		{
 			GameObject.Find("owl").transform.localScale = GameObject.Find("owl").transform.localScale + new Vector3(0.03f, 0f, 0.03f);
-			int num = owlnumber1 + 1;
-			owlnumber1 = num;
+			owlnumber1++;
 			yield return new WaitForSeconds(0.02f);
 		}
 		owlnumber1 = 0;
 		while (owlnumber1 < 5)
 		{
 			GameObject.Find("owl").transform.localScale = GameObject.Find("owl").transform.localScale + new Vector3(-0.03f, 0f, -0.03f);
-			int num = owlnumber1 + 1;
-			owlnumber1 = num;
+			owlnumber1++;
 			yield return new WaitForSeconds(0.02f);
 		}
 		owlnumber1 = 0;
@@ -63,16 +59,14 @@ public partial class OwlAnimator : MonoBehaviour
 		while (owlnumber1 < 3)
 		{
 			GameObject.Find("owl").transform.localScale = GameObject.Find("owl").transform.localScale + new Vector3(0.03f, 0f, 0.03f);
-			int num = owlnumber1 + 1;
-			owlnumber1 = num;
+			owlnumber1++;
 			yield return new WaitForSeconds(0.02f);
 		}
 		owlnumber1 = 0;
 		while (owlnumber1 < 3)
 		{
 			GameObject.Find("owl").transform.localScale = GameObject.Find("owl").transform.localScale + new Vector3(-0.03f, 0f, -0.03f);
-			int num = owlnumber1 + 1;
-			owlnumber1 = num;
+			owlnumber1++;
 			yield return new WaitForSeconds(0.02f);
 		}
 		owlnumber1 = 0;

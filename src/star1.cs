@@ -26,8 +26,7 @@ public partial class star1 : MonoBehaviour
 		while (star1number1 < 5)
 		{
 			GameObject.Find("star1").transform.localScale = GameObject.Find("star1").transform.localScale + new Vector3(0.05f, 0f, 0.05f);
-			int num = star1number1 + 1;
-			star1number1 = num;
+			star1number1++;
 			yield return new WaitForSeconds(0.02f);
 		}
 		star1number1 = 0;
@@ -45,8 +44,7 @@ public partial class star1 : MonoBehaviour
 		while (star1number1 < 5)
 		{
 			GameObject.Find("star1").transform.localScale = GameObject.Find("star1").transform.localScale + new Vector3(-0.05f, 0f, -0.05f);
-			int num = star1number1 + 1;
-			star1number1 = num;
+			star1number1++;
 			yield return new WaitForSeconds(0.02f);
 		}
 		star1number1 = 0;
