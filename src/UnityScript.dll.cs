@@ -244,7 +244,7 @@ public class screennotsleep : UnityEngine.MonoBehaviour {
     /// A timeout of -1 is SleepTimeout.NeverSleep, which keeps the display awake for as long as the
     /// app runs.
     /// </summary>
-    public void Start() => UnityEngine.Screen.sleepTimeout = -1;
+    public void Start() => UnityEngine.Screen.sleepTimeout = UnityEngine.SleepTimeout.NeverSleep;
     public void Update() {
     }
 }
