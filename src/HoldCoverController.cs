@@ -37,7 +37,6 @@ public partial class HoldCoverController : MonoBehaviour
 			holdnumber1++;
 			yield return new WaitForSeconds(0.01f);
 		}
-		holdnumber1 = 0;
 		// Lowers the cover by the same 0.4 it was raised.
 		GameObject.Find("holdcover").transform.Translate(new Vector3(0f, -0.4f, 0f));
 	}

@@ -69,7 +69,6 @@ public partial class OwlAnimator : MonoBehaviour
 			owlnumber1++;
 			yield return new WaitForSeconds(0.02f);
 		}
-		owlnumber1 = 0;
 		// Lowers the cover again, undoing the 0.4 raise at the start.
 		GameObject.Find("owlcover").transform.Translate(new Vector3(0f, -0.4f, 0f));
 	}

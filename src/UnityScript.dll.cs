@@ -221,7 +221,6 @@ public partial class loop : UnityEngine.MonoBehaviour {
             loopnumber1++;
             yield return new UnityEngine.WaitForSeconds(0.02f);
         }
-        loopnumber1 = 0;
     }
 }
 [System.Serializable()]

@@ -53,7 +53,6 @@ public partial class demo : MonoBehaviour
             ++Demonumber1;
             yield return new WaitForSeconds(0.02f);
         }
-        Demonumber1 = 0;
     }
 
     public virtual void Main()

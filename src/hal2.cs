@@ -44,7 +44,6 @@ public partial class hal2 : MonoBehaviour
 			yield return new WaitForSeconds(0.001f);
 		}
 
-		hal2number1 = 0;
 		GameObject.Find("hal2cover").transform.Translate(new Vector3(0, -0.4f, 0));
 	}
 

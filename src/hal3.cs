@@ -37,7 +37,6 @@ public partial class hal3 : MonoBehaviour
 			yield return new WaitForSeconds(0.02f);
 		}
 
-		hal3number1 = 0;
 		GameObject.Find("hal3cover").transform.Translate(new Vector3(0, -0.4f, 0));
 	}
 

@@ -39,7 +39,6 @@ public partial class plantgrowing : MonoBehaviour
 			yield return new WaitForSeconds(0.02f);
 		}
 
-		plantnumber1 = 0;
 		GameObject.Find("Waterplancover").transform.Translate(new Vector3(0, -0.4f, 0));
 	}
 

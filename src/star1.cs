@@ -47,7 +47,6 @@ public partial class star1 : MonoBehaviour
 			star1number1++;
 			yield return new WaitForSeconds(0.02f);
 		}
-		star1number1 = 0;
 		GameObject.Find("star1cover").transform.Translate(new Vector3(0f, -0.4f, 0f));
 	}
 

@@ -50,7 +50,6 @@ GameObject.Find("GOstar2").transform.Translate(new Vector3(0.1f,0.6f,0));
 star2number1 = star2number1 + 1;
 yield return new WaitForSeconds (0.02f);
 }
-star2number1 = 0;
 GameObject.Find("csillagcover2").transform.Translate(new Vector3(0,-0.4f,0));
 }
 }

@@ -37,7 +37,6 @@ GameObject.Find("kicsistar3").transform.Translate(new Vector3(0,-0.1f,0));
 star3number1 = star3number1 + 1;
 yield return new WaitForSeconds (0.02f);
 }
-star3number1 = 0;
 // This undoes the 0.4 raise made at the start of the click.
 GameObject.Find("csillagcover3").transform.Translate(new Vector3(0,-0.4f,0));
 }
